@@ -272,7 +272,7 @@ namespace WindowsFormsApplication1
 					FPGAVer =(int) ASC4toWdHex(10);
 					SirNumb[0] =(int) ASC4toWdHex(14);
 					SirNumb[1] =(int) ASC4toWdHex(18);
-					showLEDdata();
+					IoLEDbitDSP();
 					MonPalDtDSP();
 					break;
 				case 15 : 

@@ -347,7 +347,7 @@ namespace WindowsFormsApplication1
 				// and no areas are coloured, even when BCDataLength is non-zero.
 				if (SendDataLength == 0 | RcvDataLength == 0)
 				{
-					showLEDdata();
+					IoLEDbitDSP();
 					return;
 				}
 
@@ -392,7 +392,7 @@ namespace WindowsFormsApplication1
 					}
 				}
 
-				showLEDdata();
+				IoLEDbitDSP();
 			}
 		}
 

@@ -111,6 +111,15 @@ namespace WindowsFormsApplication1
         }
 
         //---------------------------------------------------------------------
+        //   Fault history clear (EmClear): DoCom queues 5 and 17, and 17's reply shows mess3.
+        //---------------------------------------------------------------------
+        private void button1_Click(object sender, EventArgs e)
+        {
+            AbnrmClear = 1;
+            TolUatxRQ = 1;
+        }
+
+        //---------------------------------------------------------------------
         //   異常No.2選択？
         //---------------------------------------------------------------------
         private void button2_Click(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using IO = System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
-using static WindowsFormsApplication1.ModuleMain;
 using System.IO.Ports;
 using static System.Collections.Specialized.BitVector32;
 using System.Net.Mail;
