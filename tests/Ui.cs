@@ -26,6 +26,7 @@ namespace CyvaRel.Tests
 			Environment.CurrentDirectory = Dir;
 			Shown.Clear();
 			Handler = null;
+			frmMAIN.TolComCfl = 0;
 			frmMAIN.AppDataDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 			File.WriteAllText(frmMAIN.AppDataDir + "/COMINI.csv", port + ",COM port number");
 			File.Copy(Dir + "XMTSEINI.csv", frmMAIN.AppDataDir + "/XMTSEINI.csv");

@@ -106,9 +106,9 @@ namespace WindowsFormsApplication1
 				LblUaTRX.Text = Convert.ToString(sb);
 				LblUaTRX.BackColor = Color.LightGreen;
 			}
-			// The periodic request of DoCom (monitor, fault clear) every fifth tick.
+			// The monitor's periodic request of DoCom, every fifth tick while nothing is queued.
 			TolUatxTM++;
-			if (TolUatxTM >= 5)
+			if (ToLnDSPmode == 1 && TolUatxTM >= 5 && UaTXrq[0] == 0)
 			{
 				TolUatxTM = 0;
 				TolUatxRQ = 1;
@@ -135,6 +135,11 @@ namespace WindowsFormsApplication1
 
 		private void tmrRcvTimeout_Tick(object sender, EventArgs e)
 		{
+			// Mono never raises DataReceived, so there the bytes waiting on the port are read here.
+			if (Type.GetType("Mono.Runtime") != null && Com1.IsOpen && Com1.BytesToRead > 0)
+			{
+				serialPort1_DataReceived(Com1, null);
+			}
 			TolUaRXTmO++;
 		}
 

@@ -123,7 +123,11 @@ namespace WindowsFormsApplication1
         private static Label[,,] IObitDot;
         private static Label[] LBLclAr;
         private static Label[] SlbSt;
-        public static object[] UaTXAddDtcTB = new object[25];
+        /// <summary>
+        /// What each request kind addresses: 4 hex digits of word address, then 4 of word count.
+        /// Kind 4 writes the Ethernet settings where kind 24 reads them; kind 5 is the fault clear.
+        /// </summary>
+        public static object[] UaTXAddDtcTB = { null, null, null, null, "01000016", "00300001", null, null, null, null, null, null, null, null, null, "00600007", "00000005", "0020000A", "00500007", "00100003", null, "00400006", null, null, "01000016" };
 
         private System.Windows.Forms.Timer tmrRedrawMon;
         public Label IObitLBL017;
@@ -648,7 +652,6 @@ namespace WindowsFormsApplication1
                             // The same text in UaTXbuf is sent again, so a retry repeats the last
                             // frame exactly without rebuilding it from the queue.
                             RcvStep = 0;
-                            UaPRTmd = 0;
                             ComTXstr(UaTXbuf); // 送信再試行
                             tmrRcvTimeout.Enabled = true;
                         }
