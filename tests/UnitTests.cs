@@ -30,7 +30,10 @@ namespace CyvaRel.Tests
 
 		public void Dispose()
 		{
-			form.Close();
+			if (!form.IsDisposed)
+			{
+				form.Close();
+			}
 			Process.Start("kill", "-CONT " + unit.Id).WaitForExit();
 			unit.Kill();
 			unit.WaitForExit();
@@ -49,13 +52,19 @@ namespace CyvaRel.Tests
 		}
 
 		[Fact]
-		public void Start_ReadsTheUnitAndEnablesTheSettings()
+		public void StartAndClose_ReadsTheUnitEnablesTheSettings_ClosesThePort()
 		{
 			Assert.Equal(new[] { "0032", "210", "3", "00123456", "0016AC123456" }, new[] { "LblTolType", "lblSoftVer", "lblFPGAVer", "lblselNo", "MacLbl" }.Select(Text));
 			Assert.Equal(new[] { "192.168.0.11", "5010", "5011", "2", "3", "4" }, new[] { "LblIPaddTol", "LblIPportTol", "LblIPportPLC", "BroadcDLbC", "RcvDLbC", "SendDLbC" }.Select(Text));
 			Assert.Equal("Connected", Text("LblUaTRX"));
 			Assert.True(Ui.Ctl<Button>(form, "cmdMon").Enabled);
 			Assert.Empty(Ui.Shown);
+
+			var port = (System.IO.Ports.SerialPort)typeof(frmMAIN).GetField("Com1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			Assert.True(port.IsOpen);
+			form.Close();
+			Assert.False(port.IsOpen);
+			Assert.Equal("3,COM port number", File.ReadAllText(frmMAIN.AppDataDir + "/COMINI.csv"));
 		}
 
 		[Fact]

@@ -111,7 +111,7 @@ namespace WindowsFormsApplication1
         }
 
         //---------------------------------------------------------------------
-        //   Fault history clear (EmClear): DoCom queues 5 and 17, and 17's reply shows mess3.
+        //   Fault clear (EmClear): DoCom queues 5 and 17, and the reply to 17 shows mess3.
         //---------------------------------------------------------------------
         private void button1_Click(object sender, EventArgs e)
         {
