@@ -66,7 +66,7 @@ namespace CyvaRel.Tests
 		}
 
 		[Fact]
-		public void ToolSettings_EmptyOrNonDigitEntry_WarnsAndChangesNothing()
+		public void ToolSettings_EmptyOrNonDigitEntryOrReadOnlyFile_WarnsAndKeepsTheFile()
 		{
 			form = Ui.Start(1);
 			foreach (var entry in new[] { "", "3x" })
@@ -77,6 +77,12 @@ namespace CyvaRel.Tests
 
 			Assert.Equal(2, Ui.Shown.Count(s => s == "Input error: Enter the COM port number in digits only."));
 			Assert.Equal(1, frmMAIN.ComPortNum);
+			Assert.StartsWith("1,", File.ReadAllText(frmMAIN.AppDataDir + "/COMINI.csv"));
+
+			File.SetAttributes(frmMAIN.AppDataDir + "/COMINI.csv", FileAttributes.ReadOnly);
+			Ui.Handler = f => f.GetType() == typeof(Form) && Ui.Enter(f, "4", "OK");
+			Ui.Ctl<Button>(form, "cmdToolPref").PerformClick();
+			Assert.Contains("Error: The COM port file is read-only.", Ui.Shown);
 			Assert.StartsWith("1,", File.ReadAllText(frmMAIN.AppDataDir + "/COMINI.csv"));
 		}
 
@@ -133,6 +139,25 @@ namespace CyvaRel.Tests
 			Ui.Ctl<Button>(form, "FileRBtn").PerformClick();
 			Assert.Equal(new[] { "Error: This file is not a settings file of this support tool." }, Ui.Shown);
 			Assert.Equal(1234, frmMAIN.EthTxItv);
+
+			string initial = frmMAIN.AppDataDir + "/InitialFile.csv";
+			File.WriteAllText(initial, "kept");
+			Assert.Equal("", form.SavePref(initial));
+			Assert.Equal("kept", File.ReadAllText(initial));
+			Assert.EndsWith(": This file is read-only or reserved and cannot be overwritten.", Ui.Shown.Last());
+		}
+
+		[Fact]
+		public void SettingsFiles_UnnamedOrMissing_WarnInsteadOfFailing()
+		{
+			form = Ui.Start(1);
+
+			Assert.Equal("", form.LoadPref(""));
+			Assert.Equal("", form.LoadPref(frmMAIN.AppDataDir + "/None.csv"));
+			form.LoadCom(frmMAIN.AppDataDir + "/None.csv");
+
+			Assert.Equal(new[] { "Error: This file is not a settings file of this support tool.", "Error: The settings file could not be read.", "Error: The COM port setting could not be read." }, Ui.Shown);
+			Assert.Equal(1, frmMAIN.ComPortNum);
 		}
 
 		[Fact]
@@ -159,7 +184,7 @@ namespace CyvaRel.Tests
 		public void FaultWindow_ShowsCurrentFaultsAndHistory()
 		{
 			form = Ui.Start(1);
-			frmMAIN.TolAbnrmNow = 0x0401;
+			frmMAIN.TolAbnrmNow = 0x0405;
 			new[] { 10, 1, 0, 3, 0x20 }.CopyTo(frmMAIN.TolAbnrmHis, 0);
 			string[] now = null, history = null;
 			Ui.Handler = f =>
@@ -168,7 +193,7 @@ namespace CyvaRel.Tests
 				{
 					return false;
 				}
-				now = new[] { "NowIjou0", "NowIjou1", "NowIjou10" }.Select(n => Ui.Ctl<Label>(f, n).Text + "|" + Ui.Ctl<Label>(f, n).BackColor.ToArgb().ToString("X")).ToArray();
+				now = new[] { "NowIjou0", "NowIjou1", "NowIjou2", "NowIjou10" }.Select(n => Ui.Ctl<Label>(f, n).Text + "|" + Ui.Ctl<Label>(f, n).BackColor.ToArgb().ToString("X")).ToArray();
 				history = Enumerable.Range(0, 5).Select(i => Ui.Ctl<Label>(f, "IjouRai" + i).Text).ToArray();
 				f.Close();
 				return true;
@@ -183,7 +208,7 @@ namespace CyvaRel.Tests
 				frmMAIN.TolAbnrmNow = 0;
 			}
 
-			Assert.Equal(new[] { "●E0 Unit fault (ROM, transmission GA, interface)|FFFFFFFF", "  E1 Unit fault (EEPROM)|FFD2D2D2", "●EA USB communication error|FFFFFFFF" }, now);
+			Assert.Equal(new[] { "●E0 Unit fault (ROM, transmission GA, interface)|FFFFFFFF", "  E1 Unit fault (EEPROM)|FFD2D2D2", "●E2 Unit fault (watchdog)|FFFFFFFF", "●EA USB communication error|FFFFFFFF" }, now);
 			Assert.Equal(new[] { "1EA USB communication error", "2E1 Unit fault (EEPROM)", "3E0 Unit fault (ROM, transmission GA, interface)", "4E3 Unit fault (transmission power supply)", "5" }, history);
 			Assert.Equal(ColorTranslator.FromOle(255), Ui.Ctl<Button>(form, "EmDspBtn").BackColor);
 		}

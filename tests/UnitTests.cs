@@ -148,9 +148,8 @@ namespace CyvaRel.Tests
 		}
 
 		[Fact]
-		public void UnitStopped_TenFailedTriesRaiseTheTimeoutFaultAndAlarm()
+		public void UnitLateOnceIsReadOnTheRetry_UnitStoppedRaisesTheTimeoutFaultAndAlarm()
 		{
-			Process.Start("kill", "-STOP " + unit.Id).WaitForExit();
 			string alarm = null;
 			Ui.Handler = f =>
 			{
@@ -162,6 +161,15 @@ namespace CyvaRel.Tests
 				f.Close();
 				return true;
 			};
+			Process.Start("kill", "-STOP " + unit.Id).WaitForExit();
+			Click("TolPalRdBtn", () => frmMAIN.TolUaRXTmCo > 0);
+			Process.Start("kill", "-CONT " + unit.Id).WaitForExit();
+			Ui.Pump(15000, () => Ui.Shown.Count > 0 || alarm != null);
+
+			Assert.Equal(new[] { "TOLINE-XM TSE: The unit settings have been read." }, Ui.Shown);
+			Assert.Null(alarm);
+
+			Process.Start("kill", "-STOP " + unit.Id).WaitForExit();
 			Click("TolPalRdBtn", () => alarm != null);
 
 			Assert.Equal("●EA USB communication error", alarm);

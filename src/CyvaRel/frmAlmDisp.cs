@@ -79,7 +79,7 @@ namespace CyvaRel
 		/// </summary>
 		private void NowIjouarray(){
 			System.Windows.Forms.Label[] Info={
-											  NowIjou0 ,NowIjou1 ,NowIjouDmy ,NowIjou3
+											  NowIjou0 ,NowIjou1 ,NowIjou2 ,NowIjou3
 											  ,NowIjouDmy ,NowIjouDmy ,NowIjou6 ,NowIjouDmy
 											  ,NowIjou8 ,NowIjou9 ,NowIjou10 ,NowIjou11
 											  ,NowIjouDmy ,NowIjouDmy ,NowIjou14 ,NowIjouDmy

@@ -695,6 +695,12 @@ namespace CyvaRel
 										return;
 									}
 								}
+								else {
+									GetPrivateProfileString("code", "mess7", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
+									GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb.Capacity), iniFileName);
+									System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+									return;
+								}
 							}
 							else {
 								GetPrivateProfileString("code", "mess8", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -883,8 +889,8 @@ namespace CyvaRel
 								{
 									try
 									{
-										// Only the first parse is inside try. A parse failure on
-										// the second device throws out of the click handler.
+										// Only the first parse is inside try. The second device
+										// has passed IsDigitSts, so its parse cannot fail.
 										if ((int.Parse(PLCdvNoTextAr[0].Text) > 131071))        //入力値チェック
 										{
 											PLCdvNoTextAr[0].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv1[0]);
@@ -1069,12 +1075,12 @@ namespace CyvaRel
 		}
 
 		/// <summary>
-		/// Accepts only a non-empty string of digits. On failure it shows the mess19 message
-		/// itself, so callers only need to restore the field.
+		/// Accepts only a non-empty string of digits that fits an int. On failure it shows the
+		/// mess19 message itself, so callers only need to restore the field.
 		/// </summary>
 		private bool IsDigitSts(string Value)
 		{
-			if (Value.Length == 0)
+			if (Value.Length == 0 || !int.TryParse(Value, out _))
 			{
 				GetPrivateProfileString("code", "mess19", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 				GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1527,7 +1533,7 @@ namespace CyvaRel
 							GetPrivateProfileString("code", "mess18", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 							GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb.Capacity), iniFileName);
 							System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-
+							return;
 						}
 
 						PLCdvNoTextAr[i].Text = System.Convert.ToString(PLCdvMax);

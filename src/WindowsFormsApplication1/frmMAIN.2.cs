@@ -490,29 +490,29 @@ namespace WindowsFormsApplication1
 			result = "";
 			
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
-			// Opening the writer already creates or truncates the file, before the checks below
-			// run.
-			System.IO.StreamWriter stwrite = new System.IO.StreamWriter(fln, false, enc);
+			// The writer is opened only after the checks below, since opening it creates or
+			// truncates the file.
+			System.IO.StreamWriter stwrite = null;
 			
 			try
 			{
-				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 				// Check InitialFile.csv
 				FILENAME1 = VBStrings.Right(fln, 15);
 				if (fln != "")
 				{
-					if (System.IO.Directory.Exists(fln))
+					if (System.IO.File.Exists(fln))
 					{
-						// Saving over a file ending in "InitialFile.csv" is refused, but only
-						// inside this Directory.Exists branch.
+						System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
+						// Saving over an existing file that is read-only or ends in
+						// "InitialFile.csv" is refused.
 						if (System.IO.File.Exists(fln) && (attr & System.IO.FileAttributes.ReadOnly) == System.IO.FileAttributes.ReadOnly || FILENAME1 == "InitialFile.csv")
 						{
 							GetPrivateProfileString("code", "mess1", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 							MessageBox.Show((Convert.ToString(sb).Replace("\\r\\n", "\r\n")), "TOLINE-XM TSE", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-							stwrite.Close();
 							return result;
 						}
 					}
+					stwrite = new System.IO.StreamWriter(fln, false, enc);
 					GetPrivateProfileString("code", "mess2", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 					// The header's second comma field is what LoadPref returns as the file name.
 					// Its third field must start with "XM TSE" for the file to load again, so the
@@ -584,7 +584,8 @@ namespace WindowsFormsApplication1
 				GetPrivateProfileString("code", "mess3", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 				GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb2.Capacity), iniFileName_file);
 				MessageBox.Show(Convert.ToString(sb), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				stwrite.Close();
+				if (stwrite != null)
+					stwrite.Close();
 			}
 			return result;
 		}
@@ -603,15 +604,16 @@ namespace WindowsFormsApplication1
 			result = "";
 			
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
-			System.IO.StreamReader strreader = new System.IO.StreamReader(fln, enc);
+			System.IO.StreamReader strreader = null;
 			try
 			{
-				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 				FILENAME = "";
 				PosX = 1000;
 				PosY = 1000;
 				if (fln != "")
 				{
+					strreader = new System.IO.StreamReader(fln, enc);
+					System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 					f = strreader.ReadLine();
 					object[] tmpVar = f.Split(new char[]{','});
 					pl = tmpVar;
@@ -765,7 +767,8 @@ namespace WindowsFormsApplication1
 			}
 			finally
 			{
-				strreader.Close();
+				if (strreader != null)
+					strreader.Close();
 			}
 			return result;
 		}
@@ -778,24 +781,24 @@ namespace WindowsFormsApplication1
 			DateTime thisDate = DateTime.Now;
 			
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
-			System.IO.StreamWriter stwrite = new System.IO.StreamWriter(fln, false, enc);
+			System.IO.StreamWriter stwrite = null;
 			
 			try
 			{
-				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 				if (fln != "")
 				{
-					if (System.IO.Directory.Exists(fln))
+					if (System.IO.File.Exists(fln))
 					{
+						System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 						if (System.IO.File.Exists(fln) && (attr & System.IO.FileAttributes.ReadOnly) == System.IO.FileAttributes.ReadOnly)
 						{
 							GetPrivateProfileString("code", "mess7", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 							GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb2.Capacity), iniFileName_file);
 							MessageBox.Show((Convert.ToString(sb).Replace("\\r\\n", "\r\n")), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-							stwrite.Close();
 							return ;
 						}
 					}
+					stwrite = new System.IO.StreamWriter(fln, false, enc);
 					GetPrivateProfileString("code", "mess8", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 					stwrite.Write(ComPortNum.ToString() + Convert.ToString(sb));
 					
@@ -807,7 +810,8 @@ namespace WindowsFormsApplication1
 				GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb2.Capacity), iniFileName_file);
 				MessageBox.Show(Convert.ToString(sb), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
-			stwrite.Close();
+			if (stwrite != null)
+				stwrite.Close();
 		}
 		/// <summary>
 		/// Reads the COM port number from the first comma field of the first line. On any failure
@@ -819,10 +823,11 @@ namespace WindowsFormsApplication1
 			object[] pl = new object[3];
 			
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
-			System.IO.StreamReader strreader = new System.IO.StreamReader(fln);
+			System.IO.StreamReader strreader = null;
 			
 			try
 			{
+				strreader = new System.IO.StreamReader(fln);
 				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 				if (fln != "")
 				{
@@ -842,7 +847,8 @@ namespace WindowsFormsApplication1
 			GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb2.Capacity), iniFileName_file);
 			MessageBox.Show(Convert.ToString(sb), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			
-			strreader.Close();
+			if (strreader != null)
+				strreader.Close();
 		}
 	}
 }

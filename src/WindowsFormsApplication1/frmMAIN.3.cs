@@ -70,6 +70,8 @@ namespace WindowsFormsApplication1
 			}
 		}
 
+		private static System.Threading.Mutex PrevInstanceMutex;
+
 		public bool PrevInstance()
 		{
 			bool PrevInstance;
@@ -84,11 +86,10 @@ namespace WindowsFormsApplication1
 			{
 				PrevInstance = false;
 			}
-			// The mutex is released right after the check, so it only detects a copy that is
-			// running at this moment. It does not hold the name for the rest of this process's
-			// lifetime.
+			// The mutex stays open for the rest of this process's lifetime, so a copy started
+			// later finds the name taken.
 			GC.KeepAlive(mutex);
-			mutex.Close();
+			PrevInstanceMutex = mutex;
 			return PrevInstance;
 		}
 
@@ -112,18 +113,21 @@ namespace WindowsFormsApplication1
 				{
 					foreach (string devnameX in Olddevnames)
 					{
-						// The port number is taken from the last three characters of the device
-						// name. "(COM3)" gives "M3)", so the digit after M is used. "(COM12)"
-						// gives "12)", so the first two characters are used. A three-digit port
-						// such as COM123 gives "123" and parses as 12.
-						devK = VBStrings.Right(devnameX, 3);
-						if (VBStrings.Left(devK, 1) == "M")
+						// The port number is taken from the last four characters of the device
+						// name. "(COM3)" gives "OM3)", "(COM12)" gives "M12)" and "(COM123)"
+						// gives "123)", so the digits before ")" are used.
+						devK = VBStrings.Right(devnameX, 4);
+						if (VBStrings.Left(devK, 2) == "OM")
 						{
-							devK = VBStrings.Mid(devK, 2, 1);
+							devK = VBStrings.Mid(devK, 3, 1);
+						}
+						else if (VBStrings.Left(devK, 1) == "M")
+						{
+							devK = VBStrings.Mid(devK, 2, 2);
 						}
 						else
 						{
-							devK = VBStrings.Left(devK, 2);
+							devK = VBStrings.Left(devK, 3);
 						}
 
 						DlgPtext = DlgPtext + devnameX + "\r\n\r\n";

@@ -646,6 +646,7 @@ namespace WindowsFormsApplication1
                             // Modal: this pass, and the thread running it, blocks until the alarm
                             // window is closed.
                             frmAlm.ShowDialog();
+                            frmAlm.Dispose();
                         }
                         else
                         {
