@@ -510,7 +510,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL010.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL010.Location = new System.Drawing.Point(611, 118);
             this.IObitLBL010.Name = "IObitLBL010";
-            this.IObitLBL010.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL010.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL010.TabIndex = 0;
             this.IObitLBL010.Text = "○";
             // 
@@ -577,7 +577,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL022.Location = new System.Drawing.Point(571, 135);
             this.IObitLBL022.Name = "IObitLBL022";
             this.IObitLBL022.Size = new System.Drawing.Size(23, 15);
-            this.IObitLBL022.TabIndex = TMOUTMINOM;
+            this.IObitLBL022.TabIndex = 10;
             this.IObitLBL022.Text = "○";
             // 
             // IObitLBL021
@@ -598,7 +598,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL020.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL020.Location = new System.Drawing.Point(611, 135);
             this.IObitLBL020.Name = "IObitLBL020";
-            this.IObitLBL020.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL020.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL020.TabIndex = 8;
             this.IObitLBL020.Text = "○";
             // 
@@ -643,7 +643,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL034.Location = new System.Drawing.Point(531, 152);
             this.IObitLBL034.Name = "IObitLBL034";
             this.IObitLBL034.Size = new System.Drawing.Size(23, 15);
-            this.IObitLBL034.TabIndex = TMOUTMINJT;
+            this.IObitLBL034.TabIndex = 20;
             this.IObitLBL034.Text = "○";
             // 
             // IObitLBL033
@@ -686,7 +686,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL030.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL030.Location = new System.Drawing.Point(611, 152);
             this.IObitLBL030.Name = "IObitLBL030";
-            this.IObitLBL030.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL030.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL030.TabIndex = 16;
             this.IObitLBL030.Text = "○";
             // 
@@ -774,7 +774,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL040.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL040.Location = new System.Drawing.Point(611, 169);
             this.IObitLBL040.Name = "IObitLBL040";
-            this.IObitLBL040.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL040.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL040.TabIndex = 24;
             this.IObitLBL040.Text = "○";
             // 
@@ -862,8 +862,8 @@ namespace WindowsFormsApplication1
             this.IObitLBL050.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL050.Location = new System.Drawing.Point(611, 186);
             this.IObitLBL050.Name = "IObitLBL050";
-            this.IObitLBL050.Size = new System.Drawing.Size(TMOUTMINJT, 15);
-            this.IObitLBL050.TabIndex = MaxKoNum;
+            this.IObitLBL050.Size = new System.Drawing.Size(20, 15);
+            this.IObitLBL050.TabIndex = 32;
             this.IObitLBL050.Text = "○";
             // 
             // IObitLBL067
@@ -950,8 +950,8 @@ namespace WindowsFormsApplication1
             this.IObitLBL060.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL060.Location = new System.Drawing.Point(611, 203);
             this.IObitLBL060.Name = "IObitLBL060";
-            this.IObitLBL060.Size = new System.Drawing.Size(TMOUTMINJT, 15);
-            this.IObitLBL060.TabIndex = TMOUTMAX;
+            this.IObitLBL060.Size = new System.Drawing.Size(20, 15);
+            this.IObitLBL060.TabIndex = 40;
             this.IObitLBL060.Text = "○";
             // 
             // IObitLBL077
@@ -1038,7 +1038,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL070.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL070.Location = new System.Drawing.Point(611, 220);
             this.IObitLBL070.Name = "IObitLBL070";
-            this.IObitLBL070.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL070.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL070.TabIndex = 48;
             this.IObitLBL070.Text = "○";
             // 
@@ -1126,7 +1126,7 @@ namespace WindowsFormsApplication1
             this.IObitLBL080.ForeColor = System.Drawing.Color.Blue;
             this.IObitLBL080.Location = new System.Drawing.Point(611, 237);
             this.IObitLBL080.Name = "IObitLBL080";
-            this.IObitLBL080.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            this.IObitLBL080.Size = new System.Drawing.Size(20, 15);
             this.IObitLBL080.TabIndex = 56;
             this.IObitLBL080.Text = "○";
             // 

@@ -5,7 +5,7 @@ namespace WindowsFormsApplication1
 	public partial class frmMAIN : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Markers sit 20 px apart in 17 px rows; rightmost column width comes from TMOUTMINJT.
+		/// Markers sit 20 px apart in 17 px rows; the rightmost column is 20 px wide.
 		/// </summary>
 		private void InitializeComponentPart2()
 		{
@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL090.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL090.Location = new System.Drawing.Point(611, 254);
 			this.IObitLBL090.Name = "IObitLBL090";
-			this.IObitLBL090.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL090.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL090.TabIndex = 64;
 			this.IObitLBL090.Text = "○";
 			this.IObitLBL0107.BackColor = System.Drawing.Color.Transparent;
@@ -110,7 +110,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL0100.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL0100.Location = new System.Drawing.Point(611, 271);
 			this.IObitLBL0100.Name = "IObitLBL0100";
-			this.IObitLBL0100.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL0100.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL0100.TabIndex = 72;
 			this.IObitLBL0100.Text = "○";
 			this.IObitLBL0117.BackColor = System.Drawing.Color.Transparent;
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL0110.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL0110.Location = new System.Drawing.Point(611, 288);
 			this.IObitLBL0110.Name = "IObitLBL0110";
-			this.IObitLBL0110.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL0110.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL0110.TabIndex = 80;
 			this.IObitLBL0110.Text = "○";
 			this.IObitLBL0127.BackColor = System.Drawing.Color.Transparent;
@@ -238,7 +238,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL0120.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL0120.Location = new System.Drawing.Point(611, 305);
 			this.IObitLBL0120.Name = "IObitLBL0120";
-			this.IObitLBL0120.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL0120.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL0120.TabIndex = 88;
 			this.IObitLBL0120.Text = "○";
 			this.IObitLBL0137.BackColor = System.Drawing.Color.Transparent;
@@ -302,7 +302,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL0130.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL0130.Location = new System.Drawing.Point(611, 322);
 			this.IObitLBL0130.Name = "IObitLBL0130";
-			this.IObitLBL0130.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL0130.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL0130.TabIndex = 96;
 			this.IObitLBL0130.Text = "○";
 			this.IObitLBL0147.BackColor = System.Drawing.Color.Transparent;
@@ -366,7 +366,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL0140.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL0140.Location = new System.Drawing.Point(611, 339);
 			this.IObitLBL0140.Name = "IObitLBL0140";
-			this.IObitLBL0140.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL0140.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL0140.TabIndex = 104;
 			this.IObitLBL0140.Text = "○";
 			this.IObitLBL110.BackColor = System.Drawing.Color.Transparent;
@@ -374,7 +374,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL110.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL110.Location = new System.Drawing.Point(815, 118);
 			this.IObitLBL110.Name = "IObitLBL110";
-			this.IObitLBL110.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL110.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL110.TabIndex = 112;
 			this.IObitLBL110.Text = "○";
 			this.IObitLBL111.BackColor = System.Drawing.Color.Transparent;
@@ -438,7 +438,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL120.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL120.Location = new System.Drawing.Point(815, 135);
 			this.IObitLBL120.Name = "IObitLBL120";
-			this.IObitLBL120.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL120.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL120.TabIndex = 120;
 			this.IObitLBL120.Text = "○";
 			this.IObitLBL121.BackColor = System.Drawing.Color.Transparent;
@@ -502,7 +502,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL130.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL130.Location = new System.Drawing.Point(815, 152);
 			this.IObitLBL130.Name = "IObitLBL130";
-			this.IObitLBL130.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL130.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL130.TabIndex = 128;
 			this.IObitLBL130.Text = "○";
 			this.IObitLBL131.BackColor = System.Drawing.Color.Transparent;
@@ -566,7 +566,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL140.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL140.Location = new System.Drawing.Point(815, 169);
 			this.IObitLBL140.Name = "IObitLBL140";
-			this.IObitLBL140.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL140.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL140.TabIndex = 136;
 			this.IObitLBL140.Text = "○";
 			this.IObitLBL141.BackColor = System.Drawing.Color.Transparent;
@@ -630,7 +630,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL150.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL150.Location = new System.Drawing.Point(815, 186);
 			this.IObitLBL150.Name = "IObitLBL150";
-			this.IObitLBL150.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL150.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL150.TabIndex = 144;
 			this.IObitLBL150.Text = "○";
 			this.IObitLBL151.BackColor = System.Drawing.Color.Transparent;
@@ -694,7 +694,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL160.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL160.Location = new System.Drawing.Point(815, 203);
 			this.IObitLBL160.Name = "IObitLBL160";
-			this.IObitLBL160.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL160.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL160.TabIndex = 152;
 			this.IObitLBL160.Text = "○";
 			this.IObitLBL161.BackColor = System.Drawing.Color.Transparent;
@@ -758,7 +758,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL170.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL170.Location = new System.Drawing.Point(815, 220);
 			this.IObitLBL170.Name = "IObitLBL170";
-			this.IObitLBL170.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL170.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL170.TabIndex = 160;
 			this.IObitLBL170.Text = "○";
 			this.IObitLBL171.BackColor = System.Drawing.Color.Transparent;
@@ -822,7 +822,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL180.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL180.Location = new System.Drawing.Point(815, 237);
 			this.IObitLBL180.Name = "IObitLBL180";
-			this.IObitLBL180.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL180.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL180.TabIndex = 168;
 			this.IObitLBL180.Text = "○";
 			this.IObitLBL181.BackColor = System.Drawing.Color.Transparent;
@@ -886,7 +886,7 @@ namespace WindowsFormsApplication1
 			this.IObitLBL190.ForeColor = System.Drawing.Color.Blue;
 			this.IObitLBL190.Location = new System.Drawing.Point(815, 254);
 			this.IObitLBL190.Name = "IObitLBL190";
-			this.IObitLBL190.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+			this.IObitLBL190.Size = new System.Drawing.Size(20, 15);
 			this.IObitLBL190.TabIndex = 176;
 		}
 	}

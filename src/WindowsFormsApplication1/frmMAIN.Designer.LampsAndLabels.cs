@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
             IObitLBL1100.ForeColor = System.Drawing.Color.Blue;
             IObitLBL1100.Location = new System.Drawing.Point(815, 271);
             IObitLBL1100.Name = "IObitLBL1100";
-            IObitLBL1100.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            IObitLBL1100.Size = new System.Drawing.Size(20, 15);
             IObitLBL1100.TabIndex = 184;
             IObitLBL1100.Text = "○";
             IObitLBL1101.BackColor = System.Drawing.Color.Transparent;
@@ -141,7 +141,7 @@ namespace WindowsFormsApplication1
             IObitLBL1110.ForeColor = System.Drawing.Color.Blue;
             IObitLBL1110.Location = new System.Drawing.Point(815, 288);
             IObitLBL1110.Name = "IObitLBL1110";
-            IObitLBL1110.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            IObitLBL1110.Size = new System.Drawing.Size(20, 15);
             IObitLBL1110.TabIndex = 192;
             IObitLBL1110.Text = "○";
             IObitLBL1111.BackColor = System.Drawing.Color.Transparent;
@@ -205,7 +205,7 @@ namespace WindowsFormsApplication1
             IObitLBL1120.ForeColor = System.Drawing.Color.Blue;
             IObitLBL1120.Location = new System.Drawing.Point(815, 305);
             IObitLBL1120.Name = "IObitLBL1120";
-            IObitLBL1120.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            IObitLBL1120.Size = new System.Drawing.Size(20, 15);
             IObitLBL1120.TabIndex = 200;
             IObitLBL1120.Text = "○";
             IObitLBL1121.BackColor = System.Drawing.Color.Transparent;
@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
             IObitLBL1130.ForeColor = System.Drawing.Color.Blue;
             IObitLBL1130.Location = new System.Drawing.Point(815, 322);
             IObitLBL1130.Name = "IObitLBL1130";
-            IObitLBL1130.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            IObitLBL1130.Size = new System.Drawing.Size(20, 15);
             IObitLBL1130.TabIndex = 208;
             IObitLBL1130.Text = "○";
             IObitLBL1131.BackColor = System.Drawing.Color.Transparent;
@@ -333,7 +333,7 @@ namespace WindowsFormsApplication1
             IObitLBL1140.ForeColor = System.Drawing.Color.Blue;
             IObitLBL1140.Location = new System.Drawing.Point(815, 339);
             IObitLBL1140.Name = "IObitLBL1140";
-            IObitLBL1140.Size = new System.Drawing.Size(TMOUTMINJT, 15);
+            IObitLBL1140.Size = new System.Drawing.Size(20, 15);
             IObitLBL1140.TabIndex = 216;
             IObitLBL1140.Text = "○";
             IObitLBL1141.BackColor = System.Drawing.Color.Transparent;
@@ -524,7 +524,7 @@ namespace WindowsFormsApplication1
             LBLcl0.ForeColor = System.Drawing.Color.Black;
             LBLcl0.Location = new System.Drawing.Point(474, 116);
             LBLcl0.Name = "LBLcl0";
-            LBLcl0.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl0.Size = new System.Drawing.Size(157, 20);
             LBLcl0.TabIndex = 493;
             LBLcl0.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl1.BackColor = System.Drawing.SystemColors.Control;
@@ -533,7 +533,7 @@ namespace WindowsFormsApplication1
             LBLcl1.ForeColor = System.Drawing.Color.Black;
             LBLcl1.Location = new System.Drawing.Point(474, 133);
             LBLcl1.Name = "LBLcl1";
-            LBLcl1.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl1.Size = new System.Drawing.Size(157, 20);
             LBLcl1.TabIndex = 494;
             LBLcl1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl2.BackColor = System.Drawing.SystemColors.Control;
@@ -542,7 +542,7 @@ namespace WindowsFormsApplication1
             LBLcl2.ForeColor = System.Drawing.Color.Black;
             LBLcl2.Location = new System.Drawing.Point(474, 150);
             LBLcl2.Name = "LBLcl2";
-            LBLcl2.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl2.Size = new System.Drawing.Size(157, 20);
             LBLcl2.TabIndex = 495;
             LBLcl2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl5.BackColor = System.Drawing.SystemColors.Control;
@@ -551,7 +551,7 @@ namespace WindowsFormsApplication1
             LBLcl5.ForeColor = System.Drawing.Color.Black;
             LBLcl5.Location = new System.Drawing.Point(474, 201);
             LBLcl5.Name = "LBLcl5";
-            LBLcl5.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl5.Size = new System.Drawing.Size(157, 20);
             LBLcl5.TabIndex = 498;
             LBLcl5.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl4.BackColor = System.Drawing.SystemColors.Control;
@@ -560,7 +560,7 @@ namespace WindowsFormsApplication1
             LBLcl4.ForeColor = System.Drawing.Color.Black;
             LBLcl4.Location = new System.Drawing.Point(474, 184);
             LBLcl4.Name = "LBLcl4";
-            LBLcl4.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl4.Size = new System.Drawing.Size(157, 20);
             LBLcl4.TabIndex = 497;
             LBLcl4.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl3.BackColor = System.Drawing.SystemColors.Control;
@@ -569,7 +569,7 @@ namespace WindowsFormsApplication1
             LBLcl3.ForeColor = System.Drawing.Color.Black;
             LBLcl3.Location = new System.Drawing.Point(474, 167);
             LBLcl3.Name = "LBLcl3";
-            LBLcl3.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl3.Size = new System.Drawing.Size(157, 20);
             LBLcl3.TabIndex = 496;
             LBLcl3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl11.BackColor = System.Drawing.SystemColors.Control;
@@ -578,7 +578,7 @@ namespace WindowsFormsApplication1
             LBLcl11.ForeColor = System.Drawing.Color.Black;
             LBLcl11.Location = new System.Drawing.Point(474, 303);
             LBLcl11.Name = "LBLcl11";
-            LBLcl11.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl11.Size = new System.Drawing.Size(157, 20);
             LBLcl11.TabIndex = 504;
             LBLcl11.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl10.BackColor = System.Drawing.SystemColors.Control;
@@ -587,7 +587,7 @@ namespace WindowsFormsApplication1
             LBLcl10.ForeColor = System.Drawing.Color.Black;
             LBLcl10.Location = new System.Drawing.Point(474, 286);
             LBLcl10.Name = "LBLcl10";
-            LBLcl10.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl10.Size = new System.Drawing.Size(157, 20);
             LBLcl10.TabIndex = 503;
             LBLcl10.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl9.BackColor = System.Drawing.SystemColors.Control;
@@ -596,7 +596,7 @@ namespace WindowsFormsApplication1
             LBLcl9.ForeColor = System.Drawing.Color.Black;
             LBLcl9.Location = new System.Drawing.Point(474, 269);
             LBLcl9.Name = "LBLcl9";
-            LBLcl9.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl9.Size = new System.Drawing.Size(157, 20);
             LBLcl9.TabIndex = 502;
             LBLcl9.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl8.BackColor = System.Drawing.SystemColors.Control;
@@ -605,7 +605,7 @@ namespace WindowsFormsApplication1
             LBLcl8.ForeColor = System.Drawing.Color.Black;
             LBLcl8.Location = new System.Drawing.Point(474, 252);
             LBLcl8.Name = "LBLcl8";
-            LBLcl8.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl8.Size = new System.Drawing.Size(157, 20);
             LBLcl8.TabIndex = 501;
             LBLcl8.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl7.BackColor = System.Drawing.SystemColors.Control;
@@ -614,7 +614,7 @@ namespace WindowsFormsApplication1
             LBLcl7.ForeColor = System.Drawing.Color.Black;
             LBLcl7.Location = new System.Drawing.Point(474, 235);
             LBLcl7.Name = "LBLcl7";
-            LBLcl7.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl7.Size = new System.Drawing.Size(157, 20);
             LBLcl7.TabIndex = 500;
             LBLcl7.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl6.BackColor = System.Drawing.SystemColors.Control;
@@ -623,7 +623,7 @@ namespace WindowsFormsApplication1
             LBLcl6.ForeColor = System.Drawing.Color.Black;
             LBLcl6.Location = new System.Drawing.Point(474, 218);
             LBLcl6.Name = "LBLcl6";
-            LBLcl6.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl6.Size = new System.Drawing.Size(157, 20);
             LBLcl6.TabIndex = 499;
             LBLcl6.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             LBLcl12.BackColor = System.Drawing.SystemColors.Control;
@@ -632,7 +632,7 @@ namespace WindowsFormsApplication1
             LBLcl12.ForeColor = System.Drawing.Color.Black;
             LBLcl12.Location = new System.Drawing.Point(474, 320);
             LBLcl12.Name = "LBLcl12";
-            LBLcl12.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            LBLcl12.Size = new System.Drawing.Size(157, 20);
             LBLcl12.TabIndex = 505;
             LBLcl12.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             labelb15.AutoSize = true;
@@ -711,7 +711,7 @@ namespace WindowsFormsApplication1
             label4.BackColor = System.Drawing.Color.Gray;
             label4.Location = new System.Drawing.Point(755, 101);
             label4.Name = "label4";
-            label4.Size = new System.Drawing.Size(1, IPADDMAX);
+            label4.Size = new System.Drawing.Size(1, 255);
             label4.TabIndex = 1141;
             label5.AutoSize = true;
             label5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -796,7 +796,7 @@ namespace WindowsFormsApplication1
             label16.AutoSize = true;
             label16.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label16.ForeColor = System.Drawing.Color.Black;
-            label16.Location = new System.Drawing.Point(TMOUTMINOM, IPADDMAX);
+            label16.Location = new System.Drawing.Point(10, 255);
             label16.Name = "label16";
             label16.Size = new System.Drawing.Size(101, 12);
             label16.TabIndex = 567;
@@ -820,7 +820,7 @@ namespace WindowsFormsApplication1
             label19.AutoSize = true;
             label19.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label19.ForeColor = System.Drawing.Color.Black;
-            label19.Location = new System.Drawing.Point(TMOUTMINOM, 417);
+            label19.Location = new System.Drawing.Point(10, 417);
             label19.Name = "label19";
             label19.Size = new System.Drawing.Size(65, 12);
             label19.TabIndex = 569;

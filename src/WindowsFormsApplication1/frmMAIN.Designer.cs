@@ -118,7 +118,7 @@ namespace WindowsFormsApplication1
             this.label52.BackColor = System.Drawing.Color.Gray;
             this.label52.Location = new System.Drawing.Point(551, 101);
             this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(1, IPADDMAX);
+            this.label52.Size = new System.Drawing.Size(1, 255);
             this.label52.TabIndex = 970;
             // 
             // label54
@@ -127,7 +127,7 @@ namespace WindowsFormsApplication1
             this.label54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label54.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label54.ForeColor = System.Drawing.Color.Black;
-            this.label54.Location = new System.Drawing.Point(531, TMOUTMINOM);
+            this.label54.Location = new System.Drawing.Point(531, 10);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(130, 68);
             this.label54.TabIndex = 972;
@@ -306,7 +306,7 @@ namespace WindowsFormsApplication1
             this.label185.ForeColor = System.Drawing.Color.Black;
             this.label185.Location = new System.Drawing.Point(171, 162);
             this.label185.Name = "label185";
-            this.label185.Size = new System.Drawing.Size(TOLDTBTCL, 19);
+            this.label185.Size = new System.Drawing.Size(240, 19);
             this.label185.TabIndex = 1197;
             this.label185.Text = "子局エラー監視時間              ×100ms";
             // 
@@ -512,7 +512,7 @@ namespace WindowsFormsApplication1
             this.TolPalRdBtn.ForeColor = System.Drawing.Color.Black;
             this.TolPalRdBtn.Location = new System.Drawing.Point(138, 370);
             this.TolPalRdBtn.Name = "TolPalRdBtn";
-            this.TolPalRdBtn.Size = new System.Drawing.Size(75, MaxKoNum);
+            this.TolPalRdBtn.Size = new System.Drawing.Size(75, 32);
             this.TolPalRdBtn.TabIndex = 524;
             this.TolPalRdBtn.TabStop = false;
             this.TolPalRdBtn.Text = "ﾕﾆｯﾄ設定読出";
@@ -526,7 +526,7 @@ namespace WindowsFormsApplication1
             this.Command1.ForeColor = System.Drawing.Color.Black;
             this.Command1.Location = new System.Drawing.Point(138, 407);
             this.Command1.Name = "Command1";
-            this.Command1.Size = new System.Drawing.Size(75, MaxKoNum);
+            this.Command1.Size = new System.Drawing.Size(75, 32);
             this.Command1.TabIndex = 525;
             this.Command1.TabStop = false;
             this.Command1.Text = "ﾕﾆｯﾄ設定書込";
@@ -538,7 +538,7 @@ namespace WindowsFormsApplication1
             this.EthSecPBtn.ForeColor = System.Drawing.Color.Black;
             this.EthSecPBtn.Location = new System.Drawing.Point(18, 111);
             this.EthSecPBtn.Name = "EthSecPBtn";
-            this.EthSecPBtn.Size = new System.Drawing.Size(103, MaxKoNum);
+            this.EthSecPBtn.Size = new System.Drawing.Size(103, 32);
             this.EthSecPBtn.TabIndex = 526;
             this.EthSecPBtn.TabStop = false;
             this.EthSecPBtn.Text = "Ethernet通信 \r\n PLC設定";
@@ -550,7 +550,7 @@ namespace WindowsFormsApplication1
             this.cmdMon.ForeColor = System.Drawing.Color.Black;
             this.cmdMon.Location = new System.Drawing.Point(588, 12);
             this.cmdMon.Name = "cmdMon";
-            this.cmdMon.Size = new System.Drawing.Size(72, MaxKoNum);
+            this.cmdMon.Size = new System.Drawing.Size(72, 32);
             this.cmdMon.TabIndex = 528;
             this.cmdMon.Text = "ﾓﾆﾀ開始";
             this.cmdMon.UseVisualStyleBackColor = false;
@@ -561,7 +561,7 @@ namespace WindowsFormsApplication1
             this.EmDspBtn.ForeColor = System.Drawing.Color.Black;
             this.EmDspBtn.Location = new System.Drawing.Point(662, 12);
             this.EmDspBtn.Name = "EmDspBtn";
-            this.EmDspBtn.Size = new System.Drawing.Size(92, MaxKoNum);
+            this.EmDspBtn.Size = new System.Drawing.Size(92, 32);
             this.EmDspBtn.TabIndex = 529;
             this.EmDspBtn.TabStop = false;
             this.EmDspBtn.Text = "異常来歴表示";
@@ -574,7 +574,7 @@ namespace WindowsFormsApplication1
             this.TolConeBtn.ForeColor = System.Drawing.Color.Black;
             this.TolConeBtn.Location = new System.Drawing.Point(732, 508);
             this.TolConeBtn.Name = "TolConeBtn";
-            this.TolConeBtn.Size = new System.Drawing.Size(70, MaxKoNum);
+            this.TolConeBtn.Size = new System.Drawing.Size(70, 32);
             this.TolConeBtn.TabIndex = 536;
             this.TolConeBtn.Text = "接続する";
             this.TolConeBtn.UseVisualStyleBackColor = false;
@@ -596,7 +596,7 @@ namespace WindowsFormsApplication1
             this.LblTolType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.LblTolType.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.LblTolType.ForeColor = System.Drawing.Color.Black;
-            this.LblTolType.Location = new System.Drawing.Point(59, MaxKoNum);
+            this.LblTolType.Location = new System.Drawing.Point(59, 32);
             this.LblTolType.Name = "LblTolType";
             this.LblTolType.Size = new System.Drawing.Size(72, 15);
             this.LblTolType.TabIndex = 540;
@@ -738,7 +738,7 @@ namespace WindowsFormsApplication1
             this.FileWBtn.Location = new System.Drawing.Point(758, 407);
             this.FileWBtn.Name = "FileWBtn";
             this.FileWBtn.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.FileWBtn.Size = new System.Drawing.Size(84, MaxKoNum);
+            this.FileWBtn.Size = new System.Drawing.Size(84, 32);
             this.FileWBtn.TabIndex = 574;
             this.FileWBtn.TabStop = false;
             this.FileWBtn.Text = "ﾌｧｲﾙ保存";
@@ -793,7 +793,7 @@ namespace WindowsFormsApplication1
             this.FileRBtn.Location = new System.Drawing.Point(758, 369);
             this.FileRBtn.Name = "FileRBtn";
             this.FileRBtn.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.FileRBtn.Size = new System.Drawing.Size(84, MaxKoNum);
+            this.FileRBtn.Size = new System.Drawing.Size(84, 32);
             this.FileRBtn.TabIndex = 930;
             this.FileRBtn.TabStop = false;
             this.FileRBtn.Text = "ﾌｧｲﾙ開く";
@@ -844,7 +844,7 @@ namespace WindowsFormsApplication1
             this.MacLbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.MacLbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.MacLbl.ForeColor = System.Drawing.Color.Black;
-            this.MacLbl.Location = new System.Drawing.Point(168, MaxKoNum);
+            this.MacLbl.Location = new System.Drawing.Point(168, 32);
             this.MacLbl.Name = "MacLbl";
             this.MacLbl.Size = new System.Drawing.Size(89, 16);
             this.MacLbl.TabIndex = 992;
@@ -889,7 +889,7 @@ namespace WindowsFormsApplication1
             this.LBLcl27.ForeColor = System.Drawing.Color.Black;
             this.LBLcl27.Location = new System.Drawing.Point(678, 337);
             this.LBLcl27.Name = "LBLcl27";
-            this.LBLcl27.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl27.Size = new System.Drawing.Size(157, 20);
             this.LBLcl27.TabIndex = 520;
             this.LBLcl27.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -901,7 +901,7 @@ namespace WindowsFormsApplication1
             this.LBLcl26.ForeColor = System.Drawing.Color.Black;
             this.LBLcl26.Location = new System.Drawing.Point(678, 320);
             this.LBLcl26.Name = "LBLcl26";
-            this.LBLcl26.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl26.Size = new System.Drawing.Size(157, 20);
             this.LBLcl26.TabIndex = 519;
             this.LBLcl26.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -913,7 +913,7 @@ namespace WindowsFormsApplication1
             this.LBLcl25.ForeColor = System.Drawing.Color.Black;
             this.LBLcl25.Location = new System.Drawing.Point(678, 303);
             this.LBLcl25.Name = "LBLcl25";
-            this.LBLcl25.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl25.Size = new System.Drawing.Size(157, 20);
             this.LBLcl25.TabIndex = 518;
             this.LBLcl25.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -925,7 +925,7 @@ namespace WindowsFormsApplication1
             this.LBLcl24.ForeColor = System.Drawing.Color.Black;
             this.LBLcl24.Location = new System.Drawing.Point(678, 286);
             this.LBLcl24.Name = "LBLcl24";
-            this.LBLcl24.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl24.Size = new System.Drawing.Size(157, 20);
             this.LBLcl24.TabIndex = 517;
             this.LBLcl24.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -937,7 +937,7 @@ namespace WindowsFormsApplication1
             this.LBLcl23.ForeColor = System.Drawing.Color.Black;
             this.LBLcl23.Location = new System.Drawing.Point(678, 269);
             this.LBLcl23.Name = "LBLcl23";
-            this.LBLcl23.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl23.Size = new System.Drawing.Size(157, 20);
             this.LBLcl23.TabIndex = 516;
             this.LBLcl23.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -949,7 +949,7 @@ namespace WindowsFormsApplication1
             this.LBLcl22.ForeColor = System.Drawing.Color.Black;
             this.LBLcl22.Location = new System.Drawing.Point(678, 252);
             this.LBLcl22.Name = "LBLcl22";
-            this.LBLcl22.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl22.Size = new System.Drawing.Size(157, 20);
             this.LBLcl22.TabIndex = 515;
             this.LBLcl22.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -961,7 +961,7 @@ namespace WindowsFormsApplication1
             this.LBLcl21.ForeColor = System.Drawing.Color.Black;
             this.LBLcl21.Location = new System.Drawing.Point(678, 235);
             this.LBLcl21.Name = "LBLcl21";
-            this.LBLcl21.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl21.Size = new System.Drawing.Size(157, 20);
             this.LBLcl21.TabIndex = 514;
             this.LBLcl21.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -973,7 +973,7 @@ namespace WindowsFormsApplication1
             this.LBLcl20.ForeColor = System.Drawing.Color.Black;
             this.LBLcl20.Location = new System.Drawing.Point(678, 218);
             this.LBLcl20.Name = "LBLcl20";
-            this.LBLcl20.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl20.Size = new System.Drawing.Size(157, 20);
             this.LBLcl20.TabIndex = 513;
             this.LBLcl20.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -985,7 +985,7 @@ namespace WindowsFormsApplication1
             this.LBLcl19.ForeColor = System.Drawing.Color.Black;
             this.LBLcl19.Location = new System.Drawing.Point(678, 201);
             this.LBLcl19.Name = "LBLcl19";
-            this.LBLcl19.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl19.Size = new System.Drawing.Size(157, 20);
             this.LBLcl19.TabIndex = 512;
             this.LBLcl19.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -997,7 +997,7 @@ namespace WindowsFormsApplication1
             this.LBLcl18.ForeColor = System.Drawing.Color.Black;
             this.LBLcl18.Location = new System.Drawing.Point(678, 184);
             this.LBLcl18.Name = "LBLcl18";
-            this.LBLcl18.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl18.Size = new System.Drawing.Size(157, 20);
             this.LBLcl18.TabIndex = 511;
             this.LBLcl18.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1009,7 +1009,7 @@ namespace WindowsFormsApplication1
             this.LBLcl17.ForeColor = System.Drawing.Color.Black;
             this.LBLcl17.Location = new System.Drawing.Point(678, 167);
             this.LBLcl17.Name = "LBLcl17";
-            this.LBLcl17.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl17.Size = new System.Drawing.Size(157, 20);
             this.LBLcl17.TabIndex = 510;
             this.LBLcl17.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1021,7 +1021,7 @@ namespace WindowsFormsApplication1
             this.LBLcl16.ForeColor = System.Drawing.Color.Black;
             this.LBLcl16.Location = new System.Drawing.Point(678, 150);
             this.LBLcl16.Name = "LBLcl16";
-            this.LBLcl16.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl16.Size = new System.Drawing.Size(157, 20);
             this.LBLcl16.TabIndex = 509;
             this.LBLcl16.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1033,7 +1033,7 @@ namespace WindowsFormsApplication1
             this.LBLcl15.ForeColor = System.Drawing.Color.Black;
             this.LBLcl15.Location = new System.Drawing.Point(678, 133);
             this.LBLcl15.Name = "LBLcl15";
-            this.LBLcl15.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl15.Size = new System.Drawing.Size(157, 20);
             this.LBLcl15.TabIndex = 508;
             this.LBLcl15.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1045,7 +1045,7 @@ namespace WindowsFormsApplication1
             this.LBLcl14.ForeColor = System.Drawing.Color.Black;
             this.LBLcl14.Location = new System.Drawing.Point(678, 116);
             this.LBLcl14.Name = "LBLcl14";
-            this.LBLcl14.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl14.Size = new System.Drawing.Size(157, 20);
             this.LBLcl14.TabIndex = 507;
             this.LBLcl14.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1057,7 +1057,7 @@ namespace WindowsFormsApplication1
             this.LBLcl13.ForeColor = System.Drawing.Color.Black;
             this.LBLcl13.Location = new System.Drawing.Point(474, 337);
             this.LBLcl13.Name = "LBLcl13";
-            this.LBLcl13.Size = new System.Drawing.Size(157, TMOUTMINJT);
+            this.LBLcl13.Size = new System.Drawing.Size(157, 20);
             this.LBLcl13.TabIndex = 506;
             this.LBLcl13.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
@@ -1090,10 +1090,10 @@ namespace WindowsFormsApplication1
             this.ErrClrlbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ErrClrlbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.ErrClrlbl.ForeColor = System.Drawing.Color.Black;
-            this.ErrClrlbl.Location = new System.Drawing.Point(TMOUTMINOM, 341);
+            this.ErrClrlbl.Location = new System.Drawing.Point(10, 341);
             this.ErrClrlbl.Name = "ErrClrlbl";
             this.ErrClrlbl.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.ErrClrlbl.Size = new System.Drawing.Size(115, TMOUTMINJT);
+            this.ErrClrlbl.Size = new System.Drawing.Size(115, 20);
             this.ErrClrlbl.TabIndex = 1215;
             this.ErrClrlbl.Text = "保持";
             this.ErrClrlbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1105,7 +1105,7 @@ namespace WindowsFormsApplication1
             this.TolFlcansBtn.ForeColor = System.Drawing.Color.Black;
             this.TolFlcansBtn.Location = new System.Drawing.Point(217, 352);
             this.TolFlcansBtn.Name = "TolFlcansBtn";
-            this.TolFlcansBtn.Size = new System.Drawing.Size(117, MaxKoNum);
+            this.TolFlcansBtn.Size = new System.Drawing.Size(117, 32);
             this.TolFlcansBtn.TabIndex = 1218;
             this.TolFlcansBtn.TabStop = false;
             this.TolFlcansBtn.Text = "ﾕﾆｯﾄ設定,ﾌｧｲﾙ書込ｷｬﾝｾﾙ";
@@ -1130,7 +1130,7 @@ namespace WindowsFormsApplication1
             this.EmClear.ForeColor = System.Drawing.Color.Black;
             this.EmClear.Location = new System.Drawing.Point(753, 12);
             this.EmClear.Name = "EmClear";
-            this.EmClear.Size = new System.Drawing.Size(95, MaxKoNum);
+            this.EmClear.Size = new System.Drawing.Size(95, 32);
             this.EmClear.TabIndex = 1221;
             this.EmClear.Text = "異常来歴クリア";
             this.EmClear.UseVisualStyleBackColor = true;
@@ -1140,7 +1140,7 @@ namespace WindowsFormsApplication1
             // 
             this.button2.Location = new System.Drawing.Point(8, 443);
             this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(48, TMOUTMINJT);
+            this.button2.Size = new System.Drawing.Size(48, 20);
             this.button2.TabIndex = 1222;
             this.button2.Text = "button2";
             this.button2.UseVisualStyleBackColor = true;
@@ -1151,7 +1151,7 @@ namespace WindowsFormsApplication1
             // 
             this.button3.Location = new System.Drawing.Point(62, 443);
             this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(45, TMOUTMINJT);
+            this.button3.Size = new System.Drawing.Size(45, 20);
             this.button3.TabIndex = 1223;
             this.button3.Text = "button3";
             this.button3.UseVisualStyleBackColor = true;
@@ -1162,7 +1162,7 @@ namespace WindowsFormsApplication1
             // 
             this.button4.Location = new System.Drawing.Point(113, 443);
             this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(48, TMOUTMINJT);
+            this.button4.Size = new System.Drawing.Size(48, 20);
             this.button4.TabIndex = 1224;
             this.button4.Text = "button4";
             this.button4.UseVisualStyleBackColor = true;
@@ -1173,7 +1173,7 @@ namespace WindowsFormsApplication1
             // 
             this.button5.Location = new System.Drawing.Point(168, 443);
             this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(48, TMOUTMINJT);
+            this.button5.Size = new System.Drawing.Size(48, 20);
             this.button5.TabIndex = 1225;
             this.button5.Text = "button5";
             this.button5.UseVisualStyleBackColor = true;

@@ -629,9 +629,8 @@ namespace WindowsFormsApplication1
                         // UaRXanlis. Both count as one failed attempt.
                         TolUaRXTmO = 0;
                         TolUaRXTmCo++;
-                        // TMOUTMINOM is 10, so the tenth failed attempt in a row raises the alarm
-                        // instead of retrying.
-                        if (TolUaRXTmCo >= TMOUTMINOM)
+                        // The tenth failed attempt in a row raises the alarm instead of retrying.
+                        if (TolUaRXTmCo >= 10)
                         {
                             // Bit 0x400 of TolAbnrmNow records the communication timeout; other
                             // bits are kept by the OR.
