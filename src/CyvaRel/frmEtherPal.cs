@@ -319,8 +319,7 @@ namespace CyvaRel
 			ErrClrComb.Items.Add(Convert.ToString(sb));
 
 			// Any value other than 1 selects the clear entry.
-			object argExpression = WindowsFormsApplication1.frmMAIN.EthComKpCl;
-			if (argExpression.Equals(1))
+			if (WindowsFormsApplication1.frmMAIN.EthComKpCl == 1)
 			{
 				GetPrivateProfileString("code", "hozi", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 				ErrClrComb.Text = Convert.ToString(sb);
@@ -480,7 +479,7 @@ namespace CyvaRel
 				WindowsFormsApplication1.frmMAIN.ToLnPalChgFl = 3;
 
 				// エラーチェック
-				if ((int.Parse(TxINTVText.Text) > 60000))
+				if ((int.Parse(TxINTVText.Text) > WindowsFormsApplication1.frmMAIN.TXINTVMAX))
 				{
 					GetPrivateProfileString("code", "mess1", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 					GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -491,16 +490,16 @@ namespace CyvaRel
 					return;
 				}
 				else {
-					WindowsFormsApplication1.frmMAIN.EthTxItv = System.Convert.ToInt32(int.Parse(TxINTVText.Text));
+					WindowsFormsApplication1.frmMAIN.EthTxItv = int.Parse(TxINTVText.Text);
 				}
 
 				// Either the saved or the newly selected protocol picks the timeout range. Index 2
 				// is tested first (20..1000), then index 0 (1..40); everything else gets 10..1000.
 				if ((WindowsFormsApplication1.frmMAIN.EthProtSel == 2) || (EthPROComb.SelectedIndex == 2))
 				{
-					if ((int.Parse(Text3.Text) <= 1000 & int.Parse(Text3.Text) >= 20))
+					if ((int.Parse(Text3.Text) <= WindowsFormsApplication1.frmMAIN.TMOUTMAXJT & int.Parse(Text3.Text) >= WindowsFormsApplication1.frmMAIN.TMOUTMINJT))
 					{
-						WindowsFormsApplication1.frmMAIN.EthTmout = System.Convert.ToInt32(int.Parse(Text3.Text));
+						WindowsFormsApplication1.frmMAIN.EthTmout = int.Parse(Text3.Text);
 					}
 					else {
 						GetPrivateProfileString("code", "mess2", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -512,9 +511,9 @@ namespace CyvaRel
 				}
 				else if ((WindowsFormsApplication1.frmMAIN.EthProtSel == 0) || (EthPROComb.SelectedIndex == 0))
 				{
-					if ((int.Parse(Text3.Text) <= 40 & int.Parse(Text3.Text) >= 1))
+					if ((int.Parse(Text3.Text) <= WindowsFormsApplication1.frmMAIN.TMOUTMAX & int.Parse(Text3.Text) >= WindowsFormsApplication1.frmMAIN.TMOUTMIN))
 					{
-						WindowsFormsApplication1.frmMAIN.EthTmout = (int)int.Parse(Text3.Text);
+						WindowsFormsApplication1.frmMAIN.EthTmout = int.Parse(Text3.Text);
 					}
 					else {
 						GetPrivateProfileString("code", "mess3", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -525,9 +524,9 @@ namespace CyvaRel
 					}
 				}
 				else {
-					if ((int.Parse(Text3.Text) <= 1000 & int.Parse(Text3.Text) >= 10))
+					if ((int.Parse(Text3.Text) <= WindowsFormsApplication1.frmMAIN.TMOUTMAXOM & int.Parse(Text3.Text) >= WindowsFormsApplication1.frmMAIN.TMOUTMINOM))
 					{
-						WindowsFormsApplication1.frmMAIN.EthTmout = System.Convert.ToInt32(int.Parse(Text3.Text));
+						WindowsFormsApplication1.frmMAIN.EthTmout = int.Parse(Text3.Text);
 					}
 					else {
 						GetPrivateProfileString("code", "mess4", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -541,7 +540,7 @@ namespace CyvaRel
 				// The first octet over 255 is reset and reported. There is no return, but the
 				// else-chain skips every later save, so the ports and devices stay as they were
 				// and the dialog stays open.
-				if ((int.Parse(IpAddTextAr[0].Text) > 255))
+				if ((int.Parse(IpAddTextAr[0].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextAr[0].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbAr[0]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -549,7 +548,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextAr[1].Text) > 255))
+				else if ((int.Parse(IpAddTextAr[1].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextAr[1].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbAr[1]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -557,7 +556,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextAr[2].Text) > 255))
+				else if ((int.Parse(IpAddTextAr[2].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextAr[2].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbAr[2]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -565,7 +564,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextAr[3].Text) > 255))
+				else if ((int.Parse(IpAddTextAr[3].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextAr[3].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbAr[3]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -573,7 +572,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(SbNtMskTextAr[0].Text) > 255))
+				else if ((int.Parse(SbNtMskTextAr[0].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					SbNtMskTextAr[0].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[0]);
 					GetPrivateProfileString("code", "mess6", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -581,7 +580,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(SbNtMskTextAr[1].Text) > 255))
+				else if ((int.Parse(SbNtMskTextAr[1].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					SbNtMskTextAr[1].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[1]);
 					GetPrivateProfileString("code", "mess6", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -589,7 +588,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(SbNtMskTextAr[2].Text) > 255))
+				else if ((int.Parse(SbNtMskTextAr[2].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					SbNtMskTextAr[2].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[2]);
 					GetPrivateProfileString("code", "mess6", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -597,7 +596,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(SbNtMskTextAr[3].Text) > 255))
+				else if ((int.Parse(SbNtMskTextAr[3].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					SbNtMskTextAr[3].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[3]);
 					GetPrivateProfileString("code", "mess6", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -605,7 +604,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextPLCAr[0].Text) > 255))
+				else if ((int.Parse(IpAddTextPLCAr[0].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextPLCAr[0].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[0]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -613,7 +612,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextPLCAr[1].Text) > 255))
+				else if ((int.Parse(IpAddTextPLCAr[1].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextPLCAr[1].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[1]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -621,7 +620,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextPLCAr[2].Text) > 255))
+				else if ((int.Parse(IpAddTextPLCAr[2].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextPLCAr[2].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[2]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -629,7 +628,7 @@ namespace CyvaRel
 					System.Windows.Forms.MessageBox.Show(Convert.ToString(sb).Replace("\\r\\n", "\r\n"), Convert.ToString(sb2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				}
-				else if ((int.Parse(IpAddTextPLCAr[3].Text) > 255))
+				else if ((int.Parse(IpAddTextPLCAr[3].Text) > WindowsFormsApplication1.frmMAIN.IPADDMAX))
 				{
 					IpAddTextPLCAr[3].Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[3]);
 					GetPrivateProfileString("code", "mess5", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -638,26 +637,26 @@ namespace CyvaRel
 
 				}
 				else {
-					WindowsFormsApplication1.frmMAIN.EthIPadd[0] = (int)int.Parse(IpAddTextAr[0].Text) + (int)int.Parse(IpAddTextAr[1].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.EthIPadd[1] = (int)int.Parse(IpAddTextAr[2].Text) + (int)int.Parse(IpAddTextAr[3].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.IpAddSbAr[0] = (int)int.Parse(IpAddTextAr[0].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbAr[1] = (int)int.Parse(IpAddTextAr[1].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbAr[2] = (int)int.Parse(IpAddTextAr[2].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbAr[3] = (int)int.Parse(IpAddTextAr[3].Text);
+					WindowsFormsApplication1.frmMAIN.EthIPadd[0] = int.Parse(IpAddTextAr[0].Text) + int.Parse(IpAddTextAr[1].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.EthIPadd[1] = int.Parse(IpAddTextAr[2].Text) + int.Parse(IpAddTextAr[3].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.IpAddSbAr[0] = int.Parse(IpAddTextAr[0].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbAr[1] = int.Parse(IpAddTextAr[1].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbAr[2] = int.Parse(IpAddTextAr[2].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbAr[3] = int.Parse(IpAddTextAr[3].Text);
 
-					WindowsFormsApplication1.frmMAIN.EthSbNtMsk[0] = (int)int.Parse(SbNtMskTextAr[0].Text) + (int)int.Parse(SbNtMskTextAr[1].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.EthSbNtMsk[1] = (int)int.Parse(SbNtMskTextAr[2].Text) + (int)int.Parse(SbNtMskTextAr[3].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[0] = (int)int.Parse(SbNtMskTextAr[0].Text);
-					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[1] = (int)int.Parse(SbNtMskTextAr[1].Text);
-					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[2] = (int)int.Parse(SbNtMskTextAr[2].Text);
-					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[3] = (int)int.Parse(SbNtMskTextAr[3].Text);
+					WindowsFormsApplication1.frmMAIN.EthSbNtMsk[0] = int.Parse(SbNtMskTextAr[0].Text) + int.Parse(SbNtMskTextAr[1].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.EthSbNtMsk[1] = int.Parse(SbNtMskTextAr[2].Text) + int.Parse(SbNtMskTextAr[3].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[0] = int.Parse(SbNtMskTextAr[0].Text);
+					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[1] = int.Parse(SbNtMskTextAr[1].Text);
+					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[2] = int.Parse(SbNtMskTextAr[2].Text);
+					WindowsFormsApplication1.frmMAIN.SbNtMskSbAr[3] = int.Parse(SbNtMskTextAr[3].Text);
 
-					WindowsFormsApplication1.frmMAIN.EthIPaddPLC[0] = (int)int.Parse(IpAddTextPLCAr[0].Text) + (int)int.Parse(IpAddTextPLCAr[1].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.EthIPaddPLC[1] = (int)int.Parse(IpAddTextPLCAr[2].Text) + (int)int.Parse(IpAddTextPLCAr[3].Text) * 256;
-					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[0] = (int)int.Parse(IpAddTextPLCAr[0].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[1] = (int)int.Parse(IpAddTextPLCAr[1].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[2] = (int)int.Parse(IpAddTextPLCAr[2].Text);
-					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[3] = (int)int.Parse(IpAddTextPLCAr[3].Text);
+					WindowsFormsApplication1.frmMAIN.EthIPaddPLC[0] = int.Parse(IpAddTextPLCAr[0].Text) + int.Parse(IpAddTextPLCAr[1].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.EthIPaddPLC[1] = int.Parse(IpAddTextPLCAr[2].Text) + int.Parse(IpAddTextPLCAr[3].Text) * 256;
+					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[0] = int.Parse(IpAddTextPLCAr[0].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[1] = int.Parse(IpAddTextPLCAr[1].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[2] = int.Parse(IpAddTextPLCAr[2].Text);
+					WindowsFormsApplication1.frmMAIN.IpAddSbArPLC[3] = int.Parse(IpAddTextPLCAr[3].Text);
 
 					// The protocol is saved before the retry, port and device checks. A later
 					// rejection does not undo it.
@@ -670,9 +669,9 @@ namespace CyvaRel
 						if (IsDigitSts(this.RetryNMBText.Text))
 						{
 							// A retry count of 0..10 is accepted.
-							if ((int.Parse(RetryNMBText.Text) <= 10))
+							if ((int.Parse(RetryNMBText.Text) <= RETRYNMAX))
 							{
-								WindowsFormsApplication1.frmMAIN.RetryNMBCo = System.Convert.ToInt32(int.Parse(RetryNMBText.Text));
+								WindowsFormsApplication1.frmMAIN.RetryNMBCo = int.Parse(RetryNMBText.Text);
 								// ノード番号
 								if (IsHexS(this.MyNodeText.Text) && IsHexS(this.MateNodeText.Text))
 								{
@@ -713,15 +712,15 @@ namespace CyvaRel
 
 					// A local port outside 1024..65535 is reset without a message. Nothing after
 					// this point is saved.
-					if ((int.Parse(Text1.Text) > 65535) || (int.Parse(Text1.Text) < 1024))
+					if ((int.Parse(Text1.Text) > WindowsFormsApplication1.frmMAIN.IPPORTNOMAX) || (int.Parse(Text1.Text) < WindowsFormsApplication1.frmMAIN.IPPORTNOMIN))
 					{
 						Text1.Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.EthIPport);
 					}
 					else {
-						WindowsFormsApplication1.frmMAIN.EthIPport = System.Convert.ToInt32(int.Parse(Text1.Text));
+						WindowsFormsApplication1.frmMAIN.EthIPport = int.Parse(Text1.Text);
 
 						// The PLC port has the same 1024..65535 range, but it is reported.
-						if ((int.Parse(Text2.Text) > 65535) || (int.Parse(Text2.Text) < 1024))
+						if ((int.Parse(Text2.Text) > WindowsFormsApplication1.frmMAIN.IPPORTNOMAX) || (int.Parse(Text2.Text) < WindowsFormsApplication1.frmMAIN.IPPORTNOMIN))
 						{
 							Text2.Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.EthIPportPLC);
 							GetPrivateProfileString("code", "mess9", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -730,7 +729,7 @@ namespace CyvaRel
 
 						}
 						else {
-							WindowsFormsApplication1.frmMAIN.EthIPportPLC = System.Convert.ToInt32(int.Parse(Text2.Text));
+							WindowsFormsApplication1.frmMAIN.EthIPportPLC = int.Parse(Text2.Text);
 
 							if ((WindowsFormsApplication1.frmMAIN.EthProtSel == 2))
 							{
@@ -891,7 +890,7 @@ namespace CyvaRel
 									{
 										// Only the first parse is inside try. The second device
 										// has passed IsDigitSts, so its parse cannot fail.
-										if ((int.Parse(PLCdvNoTextAr[0].Text) > 131071))        //入力値チェック
+										if ((int.Parse(PLCdvNoTextAr[0].Text) > PLCDVNOMAX))        //入力値チェック
 										{
 											PLCdvNoTextAr[0].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv1[0]);
 											GetPrivateProfileString("code", "mess11", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -918,7 +917,7 @@ namespace CyvaRel
 									// PLCdv1M is 65536, so PLCdv1[0] = 4464; the next line gives
 									// PLCdv1M = 1.
 									WindowsFormsApplication1.frmMAIN.PLCdv1[0] = work - PLCdv1M & 0XFFFF;
-									PLCdv1M = (int)(work / 65536) & 0XFF;
+									PLCdv1M = work / 65536 & 0XFF;
 
 									switch (PLCdvCombAr[0].SelectedIndex)
 									{
@@ -936,7 +935,7 @@ namespace CyvaRel
 									}
 
 									// DEV2
-									if ((int.Parse(PLCdvNoTextAr[1].Text) > 131071))        //入力値チェック
+									if ((int.Parse(PLCdvNoTextAr[1].Text) > PLCDVNOMAX))        //入力値チェック
 									{
 										PLCdvNoTextAr[1].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv2[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv2[0]);
 										GetPrivateProfileString("code", "mess11", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -948,7 +947,7 @@ namespace CyvaRel
 
 									PLCdv2M = 16711680 & work;
 									WindowsFormsApplication1.frmMAIN.PLCdv2[0] = work - PLCdv2M & 0XFFFF;
-									PLCdv2M = (int)(work / 65536) & 0XFF;
+									PLCdv2M = work / 65536 & 0XFF;
 
 									switch (PLCdvCombAr[1].SelectedIndex)
 									{
@@ -963,7 +962,7 @@ namespace CyvaRel
 								else {
 									if ((PLCdvCombAr[0].SelectedIndex == 0))
 									{
-										if ((int.Parse(PLCdvNoTextAr[0].Text) > 511))
+										if ((int.Parse(PLCdvNoTextAr[0].Text) > PLCOMWMAX))
 										{
 											PLCdvNoTextAr[0].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv1[0]);
 											GetPrivateProfileString("code", "mess12", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -980,7 +979,7 @@ namespace CyvaRel
 										}
 									}
 									else {
-										if ((int.Parse(PLCdvNoTextAr[0].Text) > 32767))
+										if ((int.Parse(PLCdvNoTextAr[0].Text) > PLCOMDMAX))
 										{
 											PLCdvNoTextAr[0].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv1[0]);
 											GetPrivateProfileString("code", "mess13", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -996,12 +995,12 @@ namespace CyvaRel
 									work = int.Parse(PLCdvNoTextAr[0].Text);
 									PLCdv1M = 16711680 & work;
 									WindowsFormsApplication1.frmMAIN.PLCdv1[0] = work - PLCdv1M & 0XFFFF;
-									PLCdv1M = (int)(work / 65536) & 0XFF;
+									PLCdv1M = work / 65536 & 0XFF;
 									WindowsFormsApplication1.frmMAIN.PLCdv1[1] = PLCcls + PLCdv1M;
 
 									if ((PLCdvCombAr[1].SelectedIndex == 0))
 									{
-										if ((int.Parse(PLCdvNoTextAr[1].Text) > 511))
+										if ((int.Parse(PLCdvNoTextAr[1].Text) > PLCOMWMAX))
 										{
 											PLCdvNoTextAr[1].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv2[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv2[0]);
 											GetPrivateProfileString("code", "mess12", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1014,7 +1013,7 @@ namespace CyvaRel
 										}
 									}
 									else {
-										if ((int.Parse(PLCdvNoTextAr[1].Text) > 32767))
+										if ((int.Parse(PLCdvNoTextAr[1].Text) > PLCOMDMAX))
 										{
 											PLCdvNoTextAr[1].Text = Convert.ToString(((WindowsFormsApplication1.frmMAIN.PLCdv2[1] & 0XFF) * 65536 & 16711680) + WindowsFormsApplication1.frmMAIN.PLCdv2[0]);
 											GetPrivateProfileString("code", "mess13", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1030,7 +1029,7 @@ namespace CyvaRel
 									work = int.Parse(PLCdvNoTextAr[1].Text);
 									PLCdv2M = 16711680 & work;
 									WindowsFormsApplication1.frmMAIN.PLCdv2[0] = work - PLCdv2M & 0XFFFF;
-									PLCdv2M = (int)(work / 65536) & 0XFF;
+									PLCdv2M = work / 65536 & 0XFF;
 									WindowsFormsApplication1.frmMAIN.PLCdv2[1] = PLCcls + PLCdv2M;
 								}
 							}
@@ -1178,13 +1177,13 @@ namespace CyvaRel
 							WindowsFormsApplication1.frmMAIN.EthTmout = 25 * WindowsFormsApplication1.frmMAIN.EthTmout;
 						}
 
-						if (WindowsFormsApplication1.frmMAIN.EthTmout > 1000)
+						if (WindowsFormsApplication1.frmMAIN.EthTmout > WindowsFormsApplication1.frmMAIN.TMOUTMAXJT)
 						{
-							WindowsFormsApplication1.frmMAIN.EthTmout = 1000;
+							WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMAXJT;
 						}
-						else if (WindowsFormsApplication1.frmMAIN.EthTmout < 20)
+						else if (WindowsFormsApplication1.frmMAIN.EthTmout < WindowsFormsApplication1.frmMAIN.TMOUTMINJT)
 						{
-							WindowsFormsApplication1.frmMAIN.EthTmout = 20;
+							WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMINJT;
 						}
 
 						Text3.Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.EthTmout);
@@ -1204,13 +1203,13 @@ namespace CyvaRel
 
 							// 通信タイムアウトを設定
 							WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.EthTmout / 25;
-							if (WindowsFormsApplication1.frmMAIN.EthTmout > 40)
+							if (WindowsFormsApplication1.frmMAIN.EthTmout > WindowsFormsApplication1.frmMAIN.TMOUTMAX)
 							{
-								WindowsFormsApplication1.frmMAIN.EthTmout = 40;
+								WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMAX;
 							}
-							else if (WindowsFormsApplication1.frmMAIN.EthTmout < 1)
+							else if (WindowsFormsApplication1.frmMAIN.EthTmout < WindowsFormsApplication1.frmMAIN.TMOUTMIN)
 							{
-								WindowsFormsApplication1.frmMAIN.EthTmout = 1;
+								WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMIN;
 							}
 
 							Text3.Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.EthTmout);
@@ -1234,13 +1233,13 @@ namespace CyvaRel
 								WindowsFormsApplication1.frmMAIN.EthTmout = 25 * WindowsFormsApplication1.frmMAIN.EthTmout;
 							}
 
-							if (WindowsFormsApplication1.frmMAIN.EthTmout > 1000)
+							if (WindowsFormsApplication1.frmMAIN.EthTmout > WindowsFormsApplication1.frmMAIN.TMOUTMAXOM)
 							{
-								WindowsFormsApplication1.frmMAIN.EthTmout = 1000;
+								WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMAXOM;
 							}
-							else if (WindowsFormsApplication1.frmMAIN.EthTmout < 10)
+							else if (WindowsFormsApplication1.frmMAIN.EthTmout < WindowsFormsApplication1.frmMAIN.TMOUTMINOM)
 							{
-								WindowsFormsApplication1.frmMAIN.EthTmout = 10;
+								WindowsFormsApplication1.frmMAIN.EthTmout = WindowsFormsApplication1.frmMAIN.TMOUTMINOM;
 							}
 
 							Text3.Text = System.Convert.ToString(WindowsFormsApplication1.frmMAIN.EthTmout);
@@ -1381,7 +1380,7 @@ namespace CyvaRel
 				PLCdvCombAr[0].Items.Add(Convert.ToString(sb));
 				// The device type is chosen from the high byte of PLCdv[1] alone; the low byte
 				// belongs to the device number.
-				switch ((int)(WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF00))
+				switch (WindowsFormsApplication1.frmMAIN.PLCdv1[1] & 0XFF00)
 				{
 					case 36864:
 						GetPrivateProfileString("code", "naibur", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1402,7 +1401,7 @@ namespace CyvaRel
 				PLCdvCombAr[1].Items.Add(Convert.ToString(sb));
 				GetPrivateProfileString("code", "datar", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 				PLCdvCombAr[1].Items.Add(Convert.ToString(sb));
-				switch ((int)(WindowsFormsApplication1.frmMAIN.PLCdv2[1] & 0XFF00))
+				switch (WindowsFormsApplication1.frmMAIN.PLCdv2[1] & 0XFF00)
 				{
 					case 36864:
 						GetPrivateProfileString("code", "naibur", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1527,7 +1526,7 @@ namespace CyvaRel
 
 						// A hex value too large for int throws, and the catch below reports it.
 						PLCdvMax = int.Parse(PLCdvNoHEXTextAr[i].Text, System.Globalization.NumberStyles.HexNumber);
-						if ((PLCdvMax > 131071))
+						if ((PLCdvMax > PLCDVNOMAX))
 						{
 
 							GetPrivateProfileString("code", "mess18", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
