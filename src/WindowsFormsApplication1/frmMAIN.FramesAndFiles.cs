@@ -25,28 +25,28 @@ namespace WindowsFormsApplication1
 					d = "\u001B" + "W" + Convert.ToString(UaTXAddDtcTB[rq]);
 					// Each field is sent as exactly four hex digits, in the same order that the
 					// kind-24 reply is decoded in UaRXanlis. The two lists must stay in step.
-					d += WdHextoASC((int) EthProtSel, 4);
-					d += WdHextoASC((int) EthTxItv, 4);
-					d += WdHextoASC((int) EthTmout, 4);
-					d += WdHextoASC((int) RetryNMBCo, 4);
-					d += WdHextoASC((int) PLCdv1[0], 4);
-					d += WdHextoASC((int) PLCdv1[1], 4);
-					d += WdHextoASC((int) PLCdv2[0], 4);
-					d += WdHextoASC((int) PLCdv2[1], 4);
-					d += WdHextoASC((int) PLCdv3[0], 4);
-					d += WdHextoASC((int) PLCdv3[1], 4);
-					d += WdHextoASC((int) EthIPadd[0], 4);
-					d += WdHextoASC((int) EthIPadd[1], 4);
-					d += WdHextoASC((int) EthSbNtMsk[0], 4);
-					d += WdHextoASC((int) EthSbNtMsk[1], 4);
-					d += WdHextoASC((int) EthIPport, 4);
-					d += WdHextoASC((int) EthIPaddPLC[0], 4);
-					d += WdHextoASC((int) EthIPaddPLC[1], 4);
-					d += WdHextoASC((int) EthIPportPLC, 4);
-					d += WdHextoASC((int) NodeNMB, 4);
-					d += WdHextoASC((int) EthComKpCl, 4);
-					d += WdHextoASC((int) PC10md, 4);
-					d += WdHextoASC((int) PrgNo, 4);
+					d += WdHextoASC(EthProtSel, 4);
+					d += WdHextoASC(EthTxItv, 4);
+					d += WdHextoASC(EthTmout, 4);
+					d += WdHextoASC(RetryNMBCo, 4);
+					d += WdHextoASC(PLCdv1[0], 4);
+					d += WdHextoASC(PLCdv1[1], 4);
+					d += WdHextoASC(PLCdv2[0], 4);
+					d += WdHextoASC(PLCdv2[1], 4);
+					d += WdHextoASC(PLCdv3[0], 4);
+					d += WdHextoASC(PLCdv3[1], 4);
+					d += WdHextoASC(EthIPadd[0], 4);
+					d += WdHextoASC(EthIPadd[1], 4);
+					d += WdHextoASC(EthSbNtMsk[0], 4);
+					d += WdHextoASC(EthSbNtMsk[1], 4);
+					d += WdHextoASC(EthIPport, 4);
+					d += WdHextoASC(EthIPaddPLC[0], 4);
+					d += WdHextoASC(EthIPaddPLC[1], 4);
+					d += WdHextoASC(EthIPportPLC, 4);
+					d += WdHextoASC(NodeNMB, 4);
+					d += WdHextoASC(EthComKpCl, 4);
+					d += WdHextoASC(PC10md, 4);
+					d += WdHextoASC(PrgNo, 4);
 					break;
 				case 5 : 
 					switch (AbnrmClear)
@@ -186,7 +186,7 @@ namespace WindowsFormsApplication1
 			// The high and low nibbles are each turned into one hex digit with ToString("X"), so
 			// the result is always exactly two characters.
 			q = (int) w / 0x10;
-			r =(int)w -(int) q * 0x10;
+			r =(int)w - q * 0x10;
 			ova = q.ToString("X");
 			w= r.ToString("X");
 			ual = ual + ova + w;
@@ -596,7 +596,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		public string LoadPref(string fln)
 		{
-			object[] pl = new object[4];
+			string[] pl = new string[4];
 			
 			string f;
 			string FILENAME, result;
@@ -615,10 +615,9 @@ namespace WindowsFormsApplication1
 					strreader = new System.IO.StreamReader(fln, enc);
 					System.IO.FileAttributes attr = System.IO.File.GetAttributes(fln);
 					f = strreader.ReadLine();
-					object[] tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					FILENAME = (string) pl[1];
-					if (VBStrings.Mid((string) pl[2], 1, 6) != "XM TSE")
+					pl = f.Split(new char[]{','});
+					FILENAME = pl[1];
+					if (VBStrings.Mid(pl[2], 1, 6) != "XM TSE")
 					{
 						GetPrivateProfileString("code", "mess4", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_file);
 						GetPrivateProfileString("code", "error1", "null", sb2, Convert.ToUInt32(sb2.Capacity), iniFileName_file);
@@ -630,103 +629,81 @@ namespace WindowsFormsApplication1
 					
 					f = strreader.ReadLine();
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthProtSel = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthProtSel = int.Parse(pl[0]);
 					// On this return, EthProtSel has already been overwritten.
 					if (!XMSoftVCheck())
 					{
 						return result;
 					}
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthTxItv = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthTxItv = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthTmout = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthTmout = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					RetryNMBCo = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					RetryNMBCo = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv1[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv1[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv1[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv1[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv2[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv2[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv2[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv2[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv3[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv3[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					PLCdv3[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					PLCdv3[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPadd[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPadd[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPadd[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPadd[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthSbNtMsk[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthSbNtMsk[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthSbNtMsk[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthSbNtMsk[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPport = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPport = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPaddPLC[0] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPaddPLC[0] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPaddPLC[1] = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPaddPLC[1] = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					EthIPportPLC = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					EthIPportPLC = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					NodeNMB = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					NodeNMB = int.Parse(pl[0]);
 					f = strreader.ReadLine();
-					tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
+					pl = f.Split(new char[]{','});
 					// The last three values may be absent, as in a shorter file. If they are
 					// missing or fail to parse, the rest of the load still completes, and the old
 					// values stay for whatever was not read.
 					try
 					{
-						EthComKpCl = int.Parse((string) pl[0]);
+						EthComKpCl = int.Parse(pl[0]);
 						f = strreader.ReadLine();
-						tmpVar = f.Split(new char[]{','});
-						pl = tmpVar;
-						PC10md = int.Parse((string) pl[0]);
+						pl = f.Split(new char[]{','});
+						PC10md = int.Parse(pl[0]);
 						f = strreader.ReadLine();
-						tmpVar = f.Split(new char[]{','});
-						pl = tmpVar;
-						PrgNo = int.Parse((string) pl[0]);
+						pl = f.Split(new char[]{','});
+						PrgNo = int.Parse(pl[0]);
 					}
 					catch
 					{
@@ -820,7 +797,7 @@ namespace WindowsFormsApplication1
 		public void LoadCom(string fln)
 		{
 			string f;
-			object[] pl = new object[3];
+			string[] pl = new string[3];
 			
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
 			System.IO.StreamReader strreader = null;
@@ -832,9 +809,8 @@ namespace WindowsFormsApplication1
 				if (fln != "")
 				{
 					f = strreader.ReadLine();
-					object[] tmpVar = f.Split(new char[]{','});
-					pl = tmpVar;
-					ComPortNum = int.Parse((string) pl[0]);
+					pl = f.Split(new char[]{','});
+					ComPortNum = int.Parse(pl[0]);
 					strreader.Close();
 					return ;
 				}

@@ -357,7 +357,7 @@ namespace WindowsFormsApplication1
 
 				if (BCDataLength != 0)
 				{
-					for (int CntAr = 0, loopTo = BCDataLength - 1; CntAr <= loopTo; CntAr++)
+					for (int CntAr = 0; CntAr < BCDataLength; CntAr++)
 					{
 						for (int CntAr4 = 0; CntAr4 < 8; CntAr4++)
 						{
@@ -385,7 +385,7 @@ namespace WindowsFormsApplication1
 						}
 					}
 
-					for (int CntAr = 0, loopTo1 = SendDataLength - 1; CntAr <= loopTo1; CntAr++)
+					for (int CntAr = 0; CntAr < SendDataLength; CntAr++)
 					{
 						for (int CntAr4 = 0; CntAr4 < 8; CntAr4++)
 						{
@@ -406,12 +406,12 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		public void IoLEDbitDSP()
 		{
-			var UnitData = default(int);
-			var Dspbit = default(int);
+			int UnitData;
+			int Dspbit;
 			UnitSTdsp();
 
 			// 基本転送領域
-			for (int CntAr = 0, loopTo = BCDataLength - 1; CntAr <= loopTo; CntAr++)
+			for (int CntAr = 0; CntAr < BCDataLength; CntAr++)
 			{
 				UnitData = ToLDtRxBf[CntAr];
 				Dspbit = 1;
@@ -433,7 +433,7 @@ namespace WindowsFormsApplication1
 			}
 
 			// 受信転送領域
-			for (int CntAr = 0, loopTo1 = RcvDataLength - 1; CntAr <= loopTo1; CntAr++)
+			for (int CntAr = 0; CntAr < RcvDataLength; CntAr++)
 			{
 				// The receive buffer holds the broadcast bytes first, followed by the receive
 				// bytes. This matches the column offset used on row 0.
@@ -457,7 +457,7 @@ namespace WindowsFormsApplication1
 			}
 
 			// 送信転送領域
-			for (int CntAr = 0, loopTo2 = SendDataLength - 1; CntAr <= loopTo2; CntAr++)
+			for (int CntAr = 0; CntAr < SendDataLength; CntAr++)
 			{
 				// Send data comes from its own buffer and starts at column 0 of row 1.
 				UnitData = ToLDtTxBf[CntAr];
@@ -520,7 +520,7 @@ namespace WindowsFormsApplication1
 			}
 			else
 			{
-				for (int ValueAr = 0, loopTo = Value.Length - 1; ValueAr <= loopTo; ValueAr++)
+				for (int ValueAr = 0; ValueAr < Value.Length; ValueAr++)
 				{
 					// char.IsDigit accepts any Unicode decimal digit, not only 0-9, so a later
 					// int.Parse can still see characters it does not expect.
@@ -686,25 +686,11 @@ namespace WindowsFormsApplication1
 			LBLclDarray();
 			InFileRead();
 			ComOVLini(0);
-			// This single lookup is reused to set every dot. All three dimensions are walked by
-			// their actual bounds, so the loop still works if the array is resized.
+			// This single lookup is reused to set every dot.
 			GetPrivateProfileString("desingner", "shiromaru", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName_sptl);
+			foreach (Label DotLbl in IObitDot)
 			{
-				Label[,,] DotAr = IObitDot;
-				int UpB0 = DotAr.GetUpperBound(0);
-				int UpB1 = DotAr.GetUpperBound(1);
-				int UpB2 = DotAr.GetUpperBound(2);
-				for (int Cnt0 = DotAr.GetLowerBound(0), loopTo = UpB0; Cnt0 <= loopTo; Cnt0++)
-				{
-					for (int Cnt1 = DotAr.GetLowerBound(1), loopTo1 = UpB1; Cnt1 <= loopTo1; Cnt1++)
-					{
-						for (int Cnt2 = DotAr.GetLowerBound(2), loopTo2 = UpB2; Cnt2 <= loopTo2; Cnt2++)
-						{
-							var DotLbl = DotAr[Cnt0, Cnt1, Cnt2];
-							DotLbl.Text = Convert.ToString(sb); // 白丸
-						}
-					}
-				}
+				DotLbl.Text = Convert.ToString(sb); // 白丸
 			}
 		}
 
