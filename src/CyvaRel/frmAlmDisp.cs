@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Windows.Forms;
-using static WindowsFormsApplication1.frmMAIN;
 
 namespace CyvaRel
 
@@ -146,7 +145,7 @@ namespace CyvaRel
 			GetPrivateProfileString("code", "kuromaru", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
 			String Pl1 = Convert.ToString(sb);
 
-			int i,j,k;
+			int i,k;
 			int dl;
 			string[] ERR=new string[16];
 			// PL[0] is two spaces for an inactive bit, and PL[1] is the mark read above for an
@@ -205,7 +204,6 @@ namespace CyvaRel
 				if(WindowsFormsApplication1.frmMAIN.TolAbnrmHis[i]<=15)
 				{
 					k =WindowsFormsApplication1.frmMAIN.TolAbnrmHis[i];
-					j=System.Drawing.ColorTranslator.ToOle(IjouRaiAr[i].BackColor);
 					IjouRaiAr[i].BackColor=System.Drawing.ColorTranslator.FromOle(0xFFFFFF);
 					// The text is the 1-based slot number followed by the caption, so slot 0
 					// holding fault 3 shows "1" + ERR[3].

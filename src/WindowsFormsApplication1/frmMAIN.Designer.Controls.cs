@@ -1,16 +1,9 @@
 using System;
-using IO = System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
-using static System.Collections.Specialized.BitVector32;
-using System.Net.Mail;
 using System.ComponentModel;
-using System.Net.Sockets;
-using System.Net.NetworkInformation;
-using System.Management;
-using Semaphore = System.Threading.Semaphore;
 
 namespace WindowsFormsApplication1
 {

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Net.NetworkInformation;
 
-using System.Resources;
 
 namespace WindowsFormsApplication1
 {

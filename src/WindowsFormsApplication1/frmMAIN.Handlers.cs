@@ -1,8 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Management;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System;
 using System.Drawing;
 

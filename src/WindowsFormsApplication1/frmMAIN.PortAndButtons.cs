@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
-using System.Resources;
 
-using System.Timers;
 using System.ComponentModel;       //BackgroundWorker
 
 namespace WindowsFormsApplication1

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
-using System.Management;
 using System.Runtime.InteropServices;
 using CyvaRel;
-using System.Security.AccessControl;
 
 namespace WindowsFormsApplication1
 {
