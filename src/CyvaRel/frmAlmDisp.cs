@@ -98,7 +98,7 @@ namespace CyvaRel
 			WindowsFormsApplication1.frmMAIN.threadOPEN=false;
 			WindowsFormsApplication1.frmMAIN.TolAbnrmDspFl=0;
 		}
-		public void frmAlmDisp_Load_1(object sender, System.EventArgs e)
+		public void frmAlmDisp_Load(object sender, System.EventArgs e)
 		{
 			//閉じるボタン
 			GetPrivateProfileString("desingner", "com1", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -557,7 +557,7 @@ namespace CyvaRel
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "異常詳細表示";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAlmDisp_FormClosing);
-			this.Load += new System.EventHandler(this.frmAlmDisp_Load_1);
+			this.Load += new System.EventHandler(this.frmAlmDisp_Load);
 			((System.ComponentModel.ISupportInitialize)(this.Image2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
 			this.ResumeLayout(false);

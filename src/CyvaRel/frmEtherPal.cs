@@ -1503,7 +1503,7 @@ namespace CyvaRel
 		/// </summary>
 		private void DecChgBtnAr_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			int PLCdvMax = 0;
+			int PLCdvNo = 0;
 			int i = 0;
 
 			int Index = -1;
@@ -1525,8 +1525,8 @@ namespace CyvaRel
 					{
 
 						// A hex value too large for int throws, and the catch below reports it.
-						PLCdvMax = int.Parse(PLCdvNoHEXTextAr[i].Text, System.Globalization.NumberStyles.HexNumber);
-						if ((PLCdvMax > PLCDVNOMAX))
+						PLCdvNo = int.Parse(PLCdvNoHEXTextAr[i].Text, System.Globalization.NumberStyles.HexNumber);
+						if ((PLCdvNo > PLCDVNOMAX))
 						{
 
 							GetPrivateProfileString("code", "mess18", "null", sb, Convert.ToUInt32(sb.Capacity), iniFileName);
@@ -1535,7 +1535,7 @@ namespace CyvaRel
 							return;
 						}
 
-						PLCdvNoTextAr[i].Text = System.Convert.ToString(PLCdvMax);
+						PLCdvNoTextAr[i].Text = System.Convert.ToString(PLCdvNo);
 					}
 				}
 				catch

@@ -724,7 +724,7 @@ namespace WindowsFormsApplication1
             // Com1
             // 
             this.Com1.BaudRate = 57600;
-            this.Com1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
+            this.Com1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.Com1_DataReceived);
             // 
             // tmrRcvTimeout
             // 

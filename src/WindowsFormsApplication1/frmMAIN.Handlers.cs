@@ -135,7 +135,7 @@ namespace WindowsFormsApplication1
 			// Mono never raises DataReceived, so there the bytes waiting on the port are read here.
 			if (Type.GetType("Mono.Runtime") != null && Com1.IsOpen && Com1.BytesToRead > 0)
 			{
-				serialPort1_DataReceived(Com1, null);
+				Com1_DataReceived(Com1, null);
 			}
 			TolUaRXTmO++;
 		}
@@ -144,7 +144,7 @@ namespace WindowsFormsApplication1
 		/// Gathers a reply in UaRXbuf: a lone ACK, or ESC 'A' up to the closing CR. RcvStep 2
 		/// hands the whole frame to DoCom.
 		/// </summary>
-		private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+		private void Com1_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
 			string RxStr = Com1.ReadExisting();
 			if (RcvStep == 0)
